@@ -413,7 +413,6 @@ namespace LightSwitchApplication {
             }
 
 
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
             public interface IImplementation:
