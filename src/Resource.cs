@@ -47,7 +47,7 @@ namespace LightSwitchApplication
                 // The chain runs from the details to the owning entity set, then to its data
                 // service, then to that service's workspace. The final cast to DataWorkspace
                 // throws if the workspace is some other type.
-                return (DataWorkspace)((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.Resource>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<global::LightSwitchApplication.Resource>>)((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Resource, global::LightSwitchApplication.Resource.DetailsClass>)(this.Details)).EntitySet).Details.DataService.Details.DataWorkspace;
+                return (DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 
