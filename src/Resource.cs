@@ -188,8 +188,7 @@ namespace LightSwitchApplication
             /// </summary>
             private static bool __Resource_AllowSaveWithErrors(global::LightSwitchApplication.Resource e)
             {
-                bool __result = false;
-                return __result;
+                return false;
             }
 
             public DetailsClass()
@@ -320,8 +319,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.Resource e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 /// <summary>
                 /// This adds no results to the builder, so no per-property rule rejects any Id
@@ -356,8 +354,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _ResourceName_ComputeIsReadOnly(global::LightSwitchApplication.Resource e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 /// <summary>
                 /// An empty body means a null or empty ResourceName raises no error from this rule.
@@ -389,8 +386,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _ReosurceType_ComputeIsReadOnly(global::LightSwitchApplication.Resource e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 /// <summary>
                 /// No rule runs here, so any string, including null, passes for ReosurceType.
@@ -418,8 +414,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _DisplayName_ComputeIsReadOnly(global::LightSwitchApplication.Resource e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 /// <summary>
                 /// No rule runs here, so DisplayName accepts any value, null included.

@@ -165,8 +165,7 @@ namespace LightSwitchApplication {
 
             private static bool __ScheduleViewApptToResource_AllowSaveWithErrors(global::LightSwitchApplication.ScheduleViewApptToResource e)
             {
-                bool canSave = false;
-                return canSave;
+                return false;
             }
 
             public DetailsClass()
@@ -285,8 +284,7 @@ namespace LightSwitchApplication {
                 private static bool _Id_ComputeIsReadOnly(
                     global::LightSwitchApplication.ScheduleViewApptToResource e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _Id_Validate(
@@ -320,8 +318,7 @@ namespace LightSwitchApplication {
                 private static bool _Resource_ComputeIsReadOnly(
                     global::LightSwitchApplication.ScheduleViewApptToResource e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _Resource_Validate(
@@ -370,8 +367,7 @@ namespace LightSwitchApplication {
                 private static bool _ScheduleViewAppt_ComputeIsReadOnly(
                     global::LightSwitchApplication.ScheduleViewApptToResource e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _ScheduleViewAppt_Validate(
